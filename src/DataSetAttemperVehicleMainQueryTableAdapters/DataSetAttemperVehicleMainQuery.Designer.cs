@@ -1,0 +1,6 @@
+namespace MODEL.DataSetAttemperVehicleMainQueryTableAdapters {
+    public class DataSetAttemperVehicleMainQuery {
+        public DataSetAttemperVehicleMainQuery() {
+        }
+    }
+}
