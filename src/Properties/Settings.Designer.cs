@@ -16,7 +16,7 @@ namespace MODEL.Properties {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("Data Source=db-main.example;Initial Catalog=Alvetra_Softtrans_dataBase;Persist Security Info=" +
-            "True;User ID=sa;Password=<password>")]
+            "True;Integrated Security=True")]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
         public string Alvetra_Softtrans_dataBaseConnectionString {
             get {
@@ -26,8 +26,8 @@ namespace MODEL.Properties {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=db-workstation.example;Initial Catalog=Alvetra_Softtrans_dataBase;User ID=sa;P" +
-            "assword=<password>")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=db-workstation.example;Initial Catalog=Alvetra_Softtrans_dataBase;Integrated S" +
+            "ecurity=True")]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
         public string Alvetra_Softtrans_dataBaseConnectionString1 {
             get {
@@ -38,7 +38,7 @@ namespace MODEL.Properties {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("Data Source=files-server.example;Initial Catalog=SOPDatabase;Persist Security Info=Tru" +
-            "e;User ID=sa;Password=<password>")]
+            "e;Integrated Security=True")]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
         public string SOPDatabaseConnectionString {
             get {
